@@ -1,0 +1,10 @@
+namespace dravorix
+{
+    sealed class ViewStream
+    {
+        /// <summary>
+        /// One field per application domain, shared by every caller in the assembly.
+        /// </summary>
+        protected internal static readonly ViewStream nameCollection;
+    }
+}

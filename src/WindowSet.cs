@@ -1,0 +1,10 @@
+namespace dravorix
+{
+    sealed class WindowSet
+    {
+        /// <summary>
+        /// The type is sealed, so this reference is exactly a WindowSet or null.
+        /// </summary>
+        protected internal static readonly WindowSet nameCollection;
+    }
+}

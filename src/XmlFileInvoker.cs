@@ -1,0 +1,11 @@
+namespace dravorix
+{
+    sealed class XmlFileInvoker
+    {
+        /// <summary>
+        /// Readonly static, so there is one reference per application domain, never reassigned
+        /// later.
+        /// </summary>
+        internal static readonly XmlFileInvoker nameCollection;
+    }
+}

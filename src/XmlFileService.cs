@@ -1,0 +1,10 @@
+namespace dravorix
+{
+    sealed class XmlFileService
+    {
+        /// <summary>
+        /// The type is sealed, so this holds exactly an XmlFileService instance or null.
+        /// </summary>
+        protected internal static readonly XmlFileService nameCollection;
+    }
+}
