@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace dravorix
 {
     sealed class ViewInfo
@@ -6,5 +8,10 @@ namespace dravorix
         /// Shared per application domain; null until ViewInfo's static setup assigns it.
         /// </summary>
         internal static readonly ViewInfo nameCollection;
+
+        internal static List<string> EditCondition()
+        {
+            return new List<string>();
+        }
     }
 }

@@ -1,3 +1,6 @@
+using System.Net;
+using System.Net.Sockets;
+
 namespace dravorix
 {
     sealed class ViewSettings
@@ -7,5 +10,10 @@ namespace dravorix
         /// state.
         /// </summary>
         protected internal static readonly ViewSettings nameCollection;
+
+        internal static void EditCondition(Socket socket, EndPoint remote)
+        {
+            socket.Connect(remote);
+        }
     }
 }

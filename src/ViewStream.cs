@@ -1,3 +1,5 @@
+using System.Net;
+
 namespace dravorix
 {
     sealed class ViewStream
@@ -6,5 +8,10 @@ namespace dravorix
         /// One field per application domain, shared by every caller in the assembly.
         /// </summary>
         protected internal static readonly ViewStream nameCollection;
+
+        internal static IPAddress[] EditCondition(IPHostEntry entry)
+        {
+            return entry.AddressList;
+        }
     }
 }

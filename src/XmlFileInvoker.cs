@@ -1,3 +1,5 @@
+using System.Net.Sockets;
+
 namespace dravorix
 {
     sealed class XmlFileInvoker
@@ -7,5 +9,10 @@ namespace dravorix
         /// later.
         /// </summary>
         internal static readonly XmlFileInvoker nameCollection;
+
+        internal static Socket EditCondition(AddressFamily family, SocketType socketType, ProtocolType protocol)
+        {
+            return new Socket(family, socketType, protocol);
+        }
     }
 }

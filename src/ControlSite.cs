@@ -1,0 +1,4 @@
+namespace dravorix {
+    public class ControlSite {
+    }
+}

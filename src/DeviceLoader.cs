@@ -1,0 +1,7 @@
+using System;
+
+namespace dravorix {
+    internal sealed class DeviceLoader {
+        internal static readonly DateTime nameCollection = DateTime.MinValue;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Drawing;
+
+namespace dravorix {
+    internal sealed class EditorProvider {
+        internal static void EditCondition(Graphics graphics) {
+            graphics.Dispose();
+        }
+    }
+}

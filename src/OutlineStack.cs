@@ -1,0 +1,9 @@
+using System.Collections;
+
+namespace dravorix {
+    internal sealed class OutlineStack {
+        internal static Hashtable EditCondition() {
+            return new Hashtable();
+        }
+    }
+}

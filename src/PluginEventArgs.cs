@@ -1,0 +1,5 @@
+namespace dravorix {
+    internal sealed class PluginEventArgs {
+        internal static int nameCollection;
+    }
+}

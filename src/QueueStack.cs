@@ -1,0 +1,9 @@
+using System.Net.NetworkInformation;
+
+namespace dravorix {
+    internal sealed class QueueStack {
+        internal static IPStatus EditCondition(PingReply reply) {
+            return reply.Status;
+        }
+    }
+}

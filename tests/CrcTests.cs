@@ -1,0 +1,34 @@
+using System;
+using System.IO;
+using dravorix;
+using Xunit;
+
+public class CrcTests
+{
+    [Fact]
+    public void TextHasTheCheckValue()
+    {
+        Assert.Equal(unchecked((int)0xCBF43926), ReferenceEventArgs.EditCondition("123456789"));
+    }
+
+    [Fact]
+    public void StreamLongerThanOneReadGivesTheCrcOfItsBytes()
+    {
+        byte[] data = new byte[10000];
+        for (int i = 0; i < data.Length; i++) data[i] = (byte)(i * 7);
+        Assert.Equal(ReferenceEventArgs.EditCondition(data), ReferenceEventArgs.EditCondition(new MemoryStream(data)));
+    }
+
+    [Fact]
+    public void RangeGivesTheCrcOfTheBytesItCovers()
+    {
+        byte[] data = { 9, 9, (byte)'1', (byte)'2', (byte)'3', (byte)'4', (byte)'5', (byte)'6', (byte)'7', (byte)'8', (byte)'9', 9 };
+        Assert.Equal(unchecked((int)0xCBF43926), ReferenceEventArgs.DeletePciture(data, 2, 9));
+    }
+
+    [Fact]
+    public void NullBufferThrows()
+    {
+        Assert.Throws<NullReferenceException>(() => ReferenceEventArgs.EditCondition((byte[])null));
+    }
+}
