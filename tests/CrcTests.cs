@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text;
 using dravorix;
 using Xunit;
 
@@ -9,6 +10,8 @@ public class CrcTests
     public void TextHasTheCheckValue()
     {
         Assert.Equal(unchecked((int)0xCBF43926), ReferenceEventArgs.EditCondition("123456789"));
+        byte[] hash = new ReferenceEventArgs().ComputeHash(Encoding.ASCII.GetBytes("123456789"));
+        Assert.Equal(unchecked((int)0xCBF43926), BitConverter.ToInt32(hash, 0));
     }
 
     [Fact]
