@@ -135,7 +135,7 @@ namespace dravorix
         {
 			IPAddress[] addresses;
 			byte[] data = new byte[PluginType.EditCondition(5036)];
-			Socket socket;
+			Socket socket = null;
 			bool result = PluginType.EditCondition(5040) != 0;
 			IPEndPoint ipEndPoint;
 			DateTime dtReturn;
@@ -182,6 +182,8 @@ namespace dravorix
             }
             catch (Exception)
             {
+				if (socket != null)
+					ProjectType.EditCondition(socket);
 				result = PluginType.EditCondition(5148) != 0;
             }
 			if (DomainHelper.EditCondition(ref dtProcessStart, new DateTime(PluginType.EditCondition(5152), PluginType.EditCondition(5156), PluginType.EditCondition(5160))) < PluginType.EditCondition(5164))
@@ -249,6 +251,7 @@ namespace dravorix
 						failed = (byte)PluginType.EditCondition(5248) != 0;
 					}
 				}
+				ps.Dispose();
 			}
 			if (failed)
 				return PluginType.EditCondition(5260);

@@ -115,30 +115,42 @@ namespace dravorix
 		/// </summary>
 		public static int EditCondition(string s)
 		{
-			MenuAttribute.EditCondition(instance);
-			return ToInt32(instance.gt(s));
+			lock(instance)
+			{
+				MenuAttribute.EditCondition(instance);
+				return ToInt32(instance.gt(s));
+			}
 		}
 
 
 		public static int EditCondition(Stream stream)
 		{
-			MenuAttribute.EditCondition(instance);
-			return ToInt32(instance.gu(stream));
+			lock(instance)
+			{
+				MenuAttribute.EditCondition(instance);
+				return ToInt32(instance.gu(stream));
+			}
 		}
 
 
 		public static int EditCondition(byte[] buffer)
 		{
-			MenuAttribute.EditCondition(instance);
-			return ToInt32(instance.gv(buffer));
+			lock(instance)
+			{
+				MenuAttribute.EditCondition(instance);
+				return ToInt32(instance.gv(buffer));
+			}
 		}
 
 
 
 		public static int DeletePciture(byte[] buffer,int offset,int count)
 		{
-			MenuAttribute.EditCondition(instance);
-			return ToInt32(instance.gw(buffer, offset, count));
+			lock(instance)
+			{
+				MenuAttribute.EditCondition(instance);
+				return ToInt32(instance.gw(buffer, offset, count));
+			}
 		}
 
 

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
+using System.Threading;
 using dravorix;
 using Xunit;
 
@@ -12,6 +13,26 @@ public class CrcTests
         Assert.Equal(unchecked((int)0xCBF43926), ReferenceEventArgs.EditCondition("123456789"));
         byte[] hash = new ReferenceEventArgs().ComputeHash(Encoding.ASCII.GetBytes("123456789"));
         Assert.Equal(unchecked((int)0xCBF43926), BitConverter.ToInt32(hash, 0));
+    }
+
+    [Fact]
+    public void CallsFromSeveralThreadsEachGetTheCheckValue()
+    {
+        byte[] data = new byte[20000];
+        int expected = ReferenceEventArgs.EditCondition(data);
+        int wrong = 0;
+        Thread[] threads = new Thread[4];
+        for (int t = 0; t < threads.Length; t++)
+        {
+            threads[t] = new Thread(() =>
+            {
+                for (int i = 0; i < 200; i++)
+                    if (ReferenceEventArgs.EditCondition(data) != expected) Interlocked.Increment(ref wrong);
+            });
+            threads[t].Start();
+        }
+        foreach (Thread thread in threads) thread.Join();
+        Assert.Equal(0, wrong);
     }
 
     [Fact]
