@@ -16,7 +16,7 @@ public class CrcTests
     }
 
     [Fact]
-    public void CallsFromSeveralThreadsEachGetTheCheckValue()
+    public void CallsFromSeveralThreadsAtOnceEachGetTheOneThreadResult()
     {
         byte[] data = new byte[20000];
         int expected = ReferenceEventArgs.EditCondition(data);
