@@ -48,7 +48,7 @@ namespace dravorix
 			// On a miss the table is built once and stored for later instances.
 			if(crcTable==null)
 			{
-				crcTable=EditCondition(polynomial);
+				crcTable=BuildTable(polynomial);
 				ConnectionList.EditCondition(tableCache, polynomial, crcTable);
 			}
 
@@ -83,9 +83,9 @@ namespace dravorix
 			{
 				// The mask keeps the index inside the table. Widening it would make the lookup
 				// throw IndexOutOfRangeException.
-				ulong ltemp=(uint)(((int)crc&PluginType.EditCondition(5504))^buffer[i]);
+				uint tableIndex=(uint)(((int)crc&PluginType.EditCondition(5504))^buffer[i]);
 				crc=crc>>PluginType.EditCondition(5508);
-				crc ^=crcTable[ltemp];
+				crc ^=crcTable[tableIndex];
 			}
 		}
 
@@ -96,16 +96,16 @@ namespace dravorix
 		/// </summary>
 		protected override byte[] HashFinal( )
 		{
-			byte[] bb=new byte[PluginType.EditCondition(5516)];
+			byte[] hash=new byte[PluginType.EditCondition(5516)];
 
 			// The same value seeds the register in Initialize and is XORed out here.
-			ulong crcValue = crc^initialValue;
-			bb[PluginType.EditCondition(5520)] = (byte)((long)crcValue&PluginType.EditCondition(5524));
-			bb[PluginType.EditCondition(5528)] = (byte)((long)(crcValue>>PluginType.EditCondition(5532))&PluginType.EditCondition(5536));
-			bb[PluginType.EditCondition(5540)] = (byte)((long)(crcValue>>PluginType.EditCondition(5544))&PluginType.EditCondition(5548));
-			bb[PluginType.EditCondition(5552)] = (byte)((long)(crcValue>>PluginType.EditCondition(5556))&PluginType.EditCondition(5560));
+			uint crcValue = crc^initialValue;
+			hash[PluginType.EditCondition(5520)] = (byte)(crcValue&PluginType.EditCondition(5524));
+			hash[PluginType.EditCondition(5528)] = (byte)((crcValue>>PluginType.EditCondition(5532))&PluginType.EditCondition(5536));
+			hash[PluginType.EditCondition(5540)] = (byte)((crcValue>>PluginType.EditCondition(5544))&PluginType.EditCondition(5548));
+			hash[PluginType.EditCondition(5552)] = (byte)((crcValue>>PluginType.EditCondition(5556))&PluginType.EditCondition(5560));
 
-			return bb;
+			return hash;
 		}
 
 
@@ -197,36 +197,34 @@ namespace dravorix
 		/// The register shifts right, so the polynomial must be given in bit-reversed form for the
 		/// table to match.
 		/// </summary>
-		private static uint[] EditCondition( uint polynomial )
+		private static uint[] BuildTable( uint polynomial )
 		{
-			uint crcmask;
+			uint register;
 
-			/// <summary>
-			///  Create an array to hold the lookup table
-			/// </summary>
-			uint[] crctable = new uint[PluginType.EditCondition(5588)];
+			// Create an array to hold the lookup table
+			uint[] table = new uint[PluginType.EditCondition(5588)];
 
 			for ( int i = PluginType.EditCondition(5592); i < PluginType.EditCondition(5628); i+=PluginType.EditCondition(5624) )
 			{
-				crcmask = (uint)i;
+				register = (uint)i;
 
 				for( int j = PluginType.EditCondition(5596); j > PluginType.EditCondition(5620); j -=PluginType.EditCondition(5616))
 				{
-					if ( ((int)crcmask & PluginType.EditCondition(5600)) == PluginType.EditCondition(5604) )
+					if ( (register & PluginType.EditCondition(5600)) == PluginType.EditCondition(5604) )
 					{
-						crcmask = crcmask>>PluginType.EditCondition(5608)^polynomial;
+						register = register>>PluginType.EditCondition(5608)^polynomial;
 					}
 					else
 					{
-						crcmask = crcmask>>PluginType.EditCondition(5612);
+						register = register>>PluginType.EditCondition(5612);
 					}
 				}
 
 				// Entry i holds the register after all eight shifts of the byte value i.
-				crctable[i] = crcmask;
+				table[i] = register;
 			}
 
-			return crctable;
+			return table;
 		}
 
 		private static int ToInt32(byte[] buffer){
