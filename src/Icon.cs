@@ -30,8 +30,7 @@ namespace dravorix
 				PluginType.EditCondition(4920), PluginType.EditCondition(4924), PluginType.EditCondition(4928),
 				PluginType.EditCondition(4932), PluginType.EditCondition(4936), PluginType.EditCondition(4940));
 			DateTime result = NodeStack.EditCondition(ref epoch, seconds);
-			epoch = ActivatorType.EditCondition(ref result);
-			return epoch;
+			return ActivatorType.EditCondition(ref result);
 		}
 	
 		public static string[] EditCondition( string[] originalList )
@@ -138,9 +137,9 @@ namespace dravorix
 			Socket socket = null;
 			bool result = PluginType.EditCondition(5040) != 0;
 			IPEndPoint ipEndPoint;
-			DateTime dtReturn;
+			DateTime sendTime;
 			TimeSpan timeSpan = default(TimeSpan);
-			DateTime dtProcessStart = DeviceLoader.nameCollection;
+			DateTime networkTime = DeviceLoader.nameCollection;
 			try
 			{
 				addresses = ViewStream.EditCondition(Context.EditCondition(DatabaseStream.EditCondition(10336)));
@@ -149,9 +148,9 @@ namespace dravorix
 				ViewSettings.EditCondition(socket, ipEndPoint);
 				data[PluginType.EditCondition(5064)] = (byte)PluginType.EditCondition(5068);
 			
-				dtReturn = ActionSite.EditCondition();
+				sendTime = ActionSite.EditCondition();
 				
-				int size = SymbolSerializer.EditCondition(socket, data);
+				SymbolSerializer.EditCondition(socket, data);
 				int i = PluginType.EditCondition(5072);
 				while (!DeviceEventArgs.EditCondition(socket, PluginType.EditCondition(5080), (SelectMode)PluginType.EditCondition(5084)) && i < PluginType.EditCondition(5088))
 				{
@@ -161,19 +160,19 @@ namespace dravorix
 				{
 					if (StoreSet.EditCondition(socket, data) > PluginType.EditCondition(5096))
 					{
-						ulong intPart, decPart, secPart; 
+						ulong seconds, fraction, milliseconds;
 						DateTime now = ActionSite.EditCondition();
-						timeSpan = DeploymentTable.EditCondition(ref now, dtReturn);
-						intPart = SymbolList.EditCondition(data, PluginType.EditCondition(5100));
-						decPart = SymbolList.EditCondition(data, PluginType.EditCondition(5104));
+						timeSpan = DeploymentTable.EditCondition(ref now, sendTime);
+						seconds = SymbolList.EditCondition(data, PluginType.EditCondition(5100));
+						fraction = SymbolList.EditCondition(data, PluginType.EditCondition(5104));
 
-						intPart = Index(intPart);
-						decPart = Index(decPart);
+						seconds = SwapByteOrder(seconds);
+						fraction = SwapByteOrder(fraction);
 
-						secPart = intPart*(ulong)PluginType.EditCondition(5108) + decPart*(ulong)PluginType.EditCondition(5112)/(ulong)PluginType.fz(5116);
+						milliseconds = seconds*(ulong)PluginType.EditCondition(5108) + fraction*(ulong)PluginType.EditCondition(5112)/(ulong)PluginType.fz(5116);
 						DateTime epoch = new DateTime(PluginType.EditCondition(5124), PluginType.EditCondition(5128), PluginType.EditCondition(5132));
-						dtProcessStart = AddinInvoker.EditCondition(ref epoch, (long)secPart);
-						dtProcessStart = AddinInvoker.EditCondition(ref dtProcessStart, DomainDictionary.EditCondition(ref timeSpan) / PluginType.gb(5136));
+						networkTime = AddinInvoker.EditCondition(ref epoch, (long)milliseconds);
+						networkTime = AddinInvoker.EditCondition(ref networkTime, DomainDictionary.EditCondition(ref timeSpan) / PluginType.gb(5136));
 					}
 				}
 				ProjectType.EditCondition(socket);
@@ -186,16 +185,16 @@ namespace dravorix
 					ProjectType.EditCondition(socket);
 				result = PluginType.EditCondition(5148) != 0;
             }
-			if (DomainHelper.EditCondition(ref dtProcessStart, new DateTime(PluginType.EditCondition(5152), PluginType.EditCondition(5156), PluginType.EditCondition(5160))) < PluginType.EditCondition(5164))
+			if (DomainHelper.EditCondition(ref networkTime, new DateTime(PluginType.EditCondition(5152), PluginType.EditCondition(5156), PluginType.EditCondition(5160))) < PluginType.EditCondition(5164))
 				result = PluginType.EditCondition(5168) != 0;
 			
-			time = dtProcessStart;
+			time = networkTime;
 			delay = timeSpan;
 
 			return result;
 		}
 
-		private static uint Index(ulong value)
+		private static uint SwapByteOrder(ulong value)
 		{
 			return (uint)((((long)value & PluginType.EditCondition(5172)) << PluginType.EditCondition(5176))
 				+ (((long)value & PluginType.EditCondition(5180)) << PluginType.EditCondition(5184))
@@ -206,7 +205,7 @@ namespace dravorix
 		public static long EditCondition(string host)
 		{
 			long total = PluginType.EditCondition(5204);
-			bool failed = (byte)PluginType.EditCondition(5208) != 0;
+			bool failed = PluginType.EditCondition(5208) != 0;
 
 			IPAddress ia = null;
 			try 
@@ -238,17 +237,17 @@ namespace dravorix
 							}
 							else
 							{
-								failed = (byte)PluginType.EditCondition(5240) != 0;
+								failed = PluginType.EditCondition(5240) != 0;
 							}
 						}
                         else
                         {
-                            failed = (byte)PluginType.EditCondition(5244) != 0;
+                            failed = PluginType.EditCondition(5244) != 0;
                         }
 					}
 					catch (Exception)
 					{
-						failed = (byte)PluginType.EditCondition(5248) != 0;
+						failed = PluginType.EditCondition(5248) != 0;
 					}
 				}
 				ps.Dispose();
@@ -290,8 +289,8 @@ namespace dravorix
 		{
 			try
 			{
-				byte[] cipherTxt = ConnectionToken.EditCondition(ConfigConverter.EditCondition(), text);
-				return PcitureToken.EditCondition(PcitureToken.EditCondition(PcitureToken.EditCondition(RegistryAttribute.EditCondition(cipherTxt), DatabaseStream.EditCondition(10382), DatabaseStream.EditCondition(140)), DatabaseStream.EditCondition(137), DatabaseStream.EditCondition(10385)), DatabaseStream.EditCondition(10388), DatabaseStream.EditCondition(6867));
+				byte[] bytes = ConnectionToken.EditCondition(ConfigConverter.EditCondition(), text);
+				return PcitureToken.EditCondition(PcitureToken.EditCondition(PcitureToken.EditCondition(RegistryAttribute.EditCondition(bytes), DatabaseStream.EditCondition(10382), DatabaseStream.EditCondition(140)), DatabaseStream.EditCondition(137), DatabaseStream.EditCondition(10385)), DatabaseStream.EditCondition(10388), DatabaseStream.EditCondition(6867));
 			}
 			catch (Exception)
 			{
@@ -304,8 +303,8 @@ namespace dravorix
 			try
 			{
 				script = PcitureToken.EditCondition(PcitureToken.EditCondition(PcitureToken.EditCondition(script, DatabaseStream.EditCondition(140), DatabaseStream.EditCondition(10382)), DatabaseStream.EditCondition(10385), DatabaseStream.EditCondition(137)), DatabaseStream.EditCondition(6867), DatabaseStream.EditCondition(10388));
-				byte[] compressTxt = DockingPaneQueue.EditCondition(script);
-				return MenuItemList.EditCondition(ConfigConverter.EditCondition(), compressTxt);
+				byte[] bytes = DockingPaneQueue.EditCondition(script);
+				return MenuItemList.EditCondition(ConfigConverter.EditCondition(), bytes);
 			}
 			catch (Exception)
 			{
@@ -330,8 +329,7 @@ namespace dravorix
 			try
 			{
 				text = PcitureToken.EditCondition(PcitureToken.EditCondition(PcitureToken.EditCondition(text, DatabaseStream.EditCondition(140), DatabaseStream.EditCondition(10382)), DatabaseStream.EditCondition(10385), DatabaseStream.EditCondition(137)), DatabaseStream.EditCondition(6867), DatabaseStream.EditCondition(10388));
-				byte[] compressTxt = DockingPaneQueue.EditCondition(text);
-				return compressTxt;
+				return DockingPaneQueue.EditCondition(text);
 			}
 			catch (Exception)
 			{
@@ -392,13 +390,13 @@ namespace dravorix
 
 		public static int ReplaceMenuItem()
 		{
-			long ent = PluginType.EditCondition(5372);
+			long pingTime = PluginType.EditCondition(5372);
 			for(int i=PluginType.EditCondition(5376);i<pingHosts.Length;i+=PluginType.EditCondition(5384))
 			{
-				ent = EditCondition(pingHosts[i]);
-				if(ent>=PluginType.EditCondition(5380)) break;
+				pingTime = EditCondition(pingHosts[i]);
+				if(pingTime>=PluginType.EditCondition(5380)) break;
 			}
-			if(ent >= PluginType.EditCondition(5388)) return (int)ent;
+			if(pingTime >= PluginType.EditCondition(5388)) return (int)pingTime;
             else return PluginType.EditCondition(5392);
 		}
 
@@ -432,7 +430,7 @@ namespace dravorix
 
 		public static Dictionary<string, string> gs(string data)
 		{
-			Dictionary<string, string> hashValue = Activity.EditCondition();
+			Dictionary<string, string> values = Activity.EditCondition();
 
 			String[] itemSeparators = new String[PluginType.EditCondition(5408)];
 			itemSeparators[PluginType.EditCondition(5412)] = DatabaseStream.EditCondition(6987);
@@ -449,16 +447,15 @@ namespace dravorix
 				if(words.Length>PluginType.EditCondition(5444))
 				{
 					value=PluginLayout.EditCondition(words[PluginType.EditCondition(5448)]);
-					EditorLoader.EditCondition(hashValue,key,value);
+					EditorLoader.EditCondition(values,key,value);
 				}
 				else
 				{
-					value="";
-					EditorLoader.EditCondition(hashValue,key,value);
+					EditorLoader.EditCondition(values,key,value);
 				}
 
 			}
-			return hashValue;
+			return values;
 		}
 		
 		
@@ -470,8 +467,8 @@ namespace dravorix
 		/// <returns>(需要的数据)</returns>
 		public static string DeleteSelection(string getValue, int count)
 		{
-			Regex regexString = BuilderDesigner.EditCondition(DatabaseStream.EditCondition(10545));
-			string returnString = PathTree.EditCondition(regexString, getValue, "");
+			Regex regex = BuilderDesigner.EditCondition(DatabaseStream.EditCondition(10545));
+			string returnString = PathTree.EditCondition(regex, getValue, "");
 
 			returnString = XmlFileService.EditCondition(returnString);
 			if(PageResolver.EditCondition(returnString)>count) returnString = CommandInvoker.EditCondition(returnString,PluginType.EditCondition(5456),count);
