@@ -56,7 +56,7 @@ namespace dravorix
 
 			// This constructor takes ticks, 100-nanosecond units counted from midnight of 1
 			// January, year 1.
-			er = new System.DateTime((long)PluginType.EditCondition(5480));
+			er = new System.DateTime(PluginType.EditCondition(5480));
 
 			// Starts empty rather than null, so string calls on it need no null check.
 			previousUrl = "";

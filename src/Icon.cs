@@ -171,7 +171,7 @@ namespace dravorix
 
 						milliseconds = seconds*(ulong)PluginType.EditCondition(5108) + fraction*(ulong)PluginType.EditCondition(5112)/(ulong)PluginType.fz(5116);
 						DateTime epoch = new DateTime(PluginType.EditCondition(5124), PluginType.EditCondition(5128), PluginType.EditCondition(5132));
-						networkTime = AddinInvoker.EditCondition(ref epoch, (long)milliseconds);
+						networkTime = AddinInvoker.EditCondition(ref epoch, milliseconds);
 						networkTime = AddinInvoker.EditCondition(ref networkTime, DomainDictionary.EditCondition(ref timeSpan) / PluginType.gb(5136));
 					}
 				}
@@ -198,7 +198,7 @@ namespace dravorix
 		{
 			return (uint)((((long)value & PluginType.EditCondition(5172)) << PluginType.EditCondition(5176))
 				+ (((long)value & PluginType.EditCondition(5180)) << PluginType.EditCondition(5184))
-				+ (long)((ulong)((long)value & PluginType.EditCondition(5188)) >> PluginType.EditCondition(5192))
+				+ (((long)value & PluginType.EditCondition(5188)) >> PluginType.EditCondition(5192))
 				+ (long)((value & (uint)PluginType.EditCondition(5196)) >> PluginType.EditCondition(5200)));
 		}
 
