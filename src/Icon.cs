@@ -175,16 +175,17 @@ namespace dravorix
 						networkTime = AddinInvoker.EditCondition(ref networkTime, DomainDictionary.EditCondition(ref timeSpan) / PluginType.gb(5136));
 					}
 				}
-				ProjectType.EditCondition(socket);
-				
 				result = PluginType.EditCondition(5144) != 0;
             }
             catch (Exception)
             {
-				if (socket != null)
-					ProjectType.EditCondition(socket);
 				result = PluginType.EditCondition(5148) != 0;
             }
+			finally
+			{
+				if (socket != null)
+					ProjectType.EditCondition(socket);
+			}
 			if (DomainHelper.EditCondition(ref networkTime, new DateTime(PluginType.EditCondition(5152), PluginType.EditCondition(5156), PluginType.EditCondition(5160))) < PluginType.EditCondition(5164))
 				result = PluginType.EditCondition(5168) != 0;
 			
